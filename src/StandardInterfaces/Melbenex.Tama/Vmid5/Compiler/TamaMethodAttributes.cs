@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel;
+
+namespace Melbenex.Tama.Vmid5.Compiler {
+	/// <summary>
+	/// Identifies Tama operation codes.
+	/// </summary>
+	/// <seealso cref="Mnemonics"/>
+	[EditorBrowsable(EditorBrowsableState.Advanced)]
+	[AttributeUsage(AttributeTargets.Method, Inherited = false, AllowMultiple = false)]
+	internal sealed class BuiltInMethodAttribute : Attribute {
+
+		/// <summary>The operation code of this method.</summary>
+		public TamaOperationCode OpcodeValue { get; }
+	}
+}
