@@ -80,6 +80,12 @@ namespace Melbenex.Tama.Registers {
 	public sealed class TamaRegisterLayoutAttribute : Attribute {
 
 		/// <summary>
+		/// Initializes a new instance whose registers begin at the specified hardware register id.
+		/// </summary>
+		/// <param name="rlid">The hardware register id of the beginning of this type’s registers.</param>
+		public TamaRegisterLayoutAttribute(uint rlid) => Rlid = rlid;
+
+		/// <summary>
 		/// Gets or sets the alignment of this type in registers.
 		/// </summary>
 		public int Alignment { get; set; } = 1;

@@ -10,6 +10,10 @@ namespace Melbenex.Tama.Vmid5.Compiler {
 	[AttributeUsage(AttributeTargets.Method, Inherited = false, AllowMultiple = false)]
 	internal sealed class BuiltInMethodAttribute : Attribute {
 
+		/// <summary>Initializes a new instance with the operation code of this method.</summary>
+		/// <param name="opcodeValue">The operation code of this method.</param>
+		public BuiltInMethodAttribute(TamaOperationCode opcodeValue) => OpcodeValue = opcodeValue;
+
 		/// <summary>The operation code of this method.</summary>
 		public TamaOperationCode OpcodeValue { get; }
 	}
