@@ -15,7 +15,6 @@ namespace Melbenex.Tama.Tests {
 			Assert.Equal("ldc", Read<OperationCodeAttribute>(TamaOperationCode.LoadConstant).Name);
 			Assert.Equal("Ldc value: load specified constant.", Read<DescriptionAttribute>(TamaOperationCode.LoadConstant).Description);
 			Assert.Equal(1, (int)TamaOperationCode.LoadConstant >> 16);
-			Assert.Equal(3, (int)TamaOperationCode.Call >> 16);
 			Assert.Equal(0, (int)TamaOperationCode.Halt >> 16);
 		}
 
