@@ -55,7 +55,7 @@ namespace Melbenex.Tama.Registers {
 	public interface ITamaReadOnlyArray<T> where T : struct, System.IConvertible {
 		/// <summary>
 		/// Gets the number of hardware registers being mapped to this
-		/// <see cref="ITamaArray{T}"/>.
+		/// <see cref="ITamaReadOnlyArray{T}"/>.
 		/// </summary>
 		/// <value>The number of hardware registers being mapped.</value>
 		int Length {

@@ -5,7 +5,7 @@ namespace Melbenex.Tama.Vmid5.Compiler {
 	/// <summary>
 	/// Identifies Tama operation codes.
 	/// </summary>
-	/// <seealso cref="Mnemonics"/>
+	/// <seealso cref="TamaOperationCode"/>
 	[EditorBrowsable(EditorBrowsableState.Advanced)]
 	[AttributeUsage(AttributeTargets.Method, Inherited = false, AllowMultiple = false)]
 	internal sealed class BuiltInMethodAttribute : Attribute {
