@@ -20,7 +20,7 @@ namespace Melbenex.Tama.Vmid5 {
 
 		#endregion
 
-		#region
+		#region trigonometric functions
 
 		/// <summary>
 		/// See <see cref="System.MathF.Acos(float)"/>.
